@@ -76,10 +76,10 @@ namespace Diagnostic
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.CheckBox checkBox2;
-        private global::Diagnostic.MXCommon_WebReference.MXCommon MX_Common;
-        private global::Diagnostic.MSXExxxx_WebReference.MSXExxxx MSXExxxx;
-        private global::Diagnostic.MXCommon_WebReference.DefaultResponse MXResponse;
-        private global::Diagnostic.MSXExxxx_WebReference.DefaultResponse Response;
+        private global::MXCommon.MXCommon MX_Common;
+        private global::MSXExxxx.MSXExxxx MSXExxxx;
+        private global::MXCommon.DefaultResponse MXResponse;
+        private global::MSXExxxx.DefaultResponse Response;
         /// <summary>
         /// These arrays are filled in Diagnostic_Load from the designer controls, so they are null
         /// until the form has loaded.
@@ -857,8 +857,8 @@ namespace Diagnostic
         /// </summary>
         private void Diagnostic_Load(object sender, System.EventArgs e)
         {
-            MX_Common = new global::Diagnostic.MXCommon_WebReference.MXCommon();
-            MSXExxxx = new global::Diagnostic.MSXExxxx_WebReference.MSXExxxx();
+            MX_Common = new global::MXCommon.MXCommon();
+            MSXExxxx = new global::MSXExxxx.MSXExxxx();
 
             // Each SOAP call gives up after 5000 ms. A timeout surfaces as an exception in the
             // matching catch block of B_Connect_Click.

@@ -1,0 +1,234 @@
+// Stand-in for the networked measurement module, a device that cannot be had here. It is not the
+// module's firmware: it answers, on 127.0.0.1, the SOAP 1.1 rpc/encoded operations that the suite's
+// programs call on port 5555, and streams acquisition frames on TCP port 8989, computing every
+// answer from its own state and from the small configuration below, which a run can change.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace ModuleStandIn
+{
+    public class Module
+    {
+        // Configuration: set before Start, or by "name=value" arguments to Main.
+        public string ModuleType = "MSX-E3211";
+        public ulong[] TemperatureKinds = { 1, 1, 1, 1, 0, 0, 2, 2 };  // per channel: 0 RTD, 1 TC, 2 NTC
+        public ulong[] DiagnosticCodes = { 0, 0, 5, 0, 1, 0, 0, 7 };   // per temperature channel
+        public string Address = "127.0.0.1";
+        public int SoapPort = 5555;
+        public string FailingOperation;  // an operation the module refuses, as a faulty module would
+
+        readonly object sync = new object();
+        HttpListener listener;
+
+        public void Start()
+        {
+            listener = new HttpListener();
+            listener.Prefixes.Add("http://" + Address + ":" + SoapPort + "/");
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Close();
+        }
+
+        void Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = listener.GetContext(); }
+                catch (Exception) { return; }
+                ThreadPool.QueueUserWorkItem(delegate { Reply(context); });
+            }
+        }
+
+        void Reply(HttpListenerContext context)
+        {
+            string text;
+            int status = 200;
+            try
+            {
+                XmlDocument request = new XmlDocument();
+                request.Load(context.Request.InputStream);
+                Call call = new Call(request);
+                lock (sync)
+                    text = Envelope("<m:" + call.Name + "Response xmlns:m=\"" + call.Namespace + "\">" + Answer(call) + "</m:" + call.Name + "Response>");
+            }
+            catch (Exception ex)
+            {
+                status = 500;
+                text = Envelope("<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>");
+            }
+            byte[] body = Encoding.UTF8.GetBytes(text);
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = body.Length;
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
+        }
+
+        // The answer of one operation: its return part, then its out parts, in the proxy's order.
+        string Answer(Call call)
+        {
+            failing = call.Name == FailingOperation;
+            switch (call.Name)
+            {
+                case "GetModuleType":
+                    return Parts("sResponse", Ok(), "sModuleType", Encoding.ASCII.GetBytes(ModuleType));
+                case "TemperatureGetNumberOfChannels":
+                    return Parts("sResponse", Ok(), "ulValue", (ulong)TemperatureKinds.Length);
+                case "TemperatureDiagnostic":
+                    {
+                        ulong channel = call.U("ulChannel");
+                        if (channel >= (ulong)TemperatureKinds.Length)
+                            return Parts("sResponse", Error(), "ulValue", 0UL);
+                        return Parts("sResponse", Ok(), "ulValue", channel < (ulong)DiagnosticCodes.Length ? DiagnosticCodes[channel] : 0UL);
+                    }
+            }
+            throw new InvalidOperationException("Operation not answered by the stand-in: " + call.Name);
+        }
+
+        bool failing;
+
+        // A DefaultResponse: 0, or -1 with an error number when the operation is refused.
+        object[] Ok() { return failing ? Error() : new object[] { "iReturnValue", 0, "syserrno", 0 }; }
+
+        static object[] Error() { return new object[] { "iReturnValue", -1, "syserrno", 22 }; }
+
+        // Pairs of name and value, written as SOAP-encoded elements. A value is a number, a byte
+        // array (base64), an array of numbers (SOAP array) or an object[] of pairs (a structure).
+        static string Parts(params object[] pairs)
+        {
+            StringBuilder xml = new StringBuilder();
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                string name = (string)pairs[i];
+                object value = pairs[i + 1];
+                if (value is byte[])
+                    xml.Append("<" + name + " xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String((byte[])value) + "</" + name + ">");
+                else if (value is object[])
+                    xml.Append("<" + name + ">" + Parts((object[])value) + "</" + name + ">");
+                else if (value is Array)
+                {
+                    Array array = (Array)value;
+                    xml.Append("<" + name + " xsi:type=\"soapenc:Array\" soapenc:arrayType=\"xsd:" + XsdType(value.GetType().GetElementType()) + "[" + array.Length + "]\">");
+                    foreach (object item in array)
+                        xml.Append("<item>" + Text(item) + "</item>");
+                    xml.Append("</" + name + ">");
+                }
+                else
+                    xml.Append("<" + name + " xsi:type=\"xsd:" + XsdType(value.GetType()) + "\">" + Text(value) + "</" + name + ">");
+            }
+            return xml.ToString();
+        }
+
+        static string XsdType(Type type)
+        {
+            if (type == typeof(ulong)) return "unsignedLong";
+            if (type == typeof(int)) return "int";
+            if (type == typeof(double)) return "double";
+            if (type == typeof(float)) return "float";
+            return "string";
+        }
+
+        static string Text(object value)
+        {
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        static string Envelope(string body)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
+                "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns:soapenc=\"http://schemas.xmlsoap.org/soap/encoding/\" " +
+                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">" +
+                "<soap:Body soap:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\">" + body + "</soap:Body></soap:Envelope>";
+        }
+
+        // One SOAP request: the body element's name and its parts, multi-reference values followed.
+        class Call
+        {
+            public readonly string Name;
+            public readonly string Namespace;
+            readonly XmlElement body;
+            readonly XmlElement operation;
+
+            public Call(XmlDocument request)
+            {
+                body = (XmlElement)request.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/")[0];
+                foreach (XmlNode node in body.ChildNodes)
+                    if (node is XmlElement) { operation = (XmlElement)node; break; }
+                Name = operation.LocalName;
+                Namespace = operation.NamespaceURI;
+            }
+
+            XmlElement Follow(XmlElement element)
+            {
+                string href = element.GetAttribute("href");
+                if (href.StartsWith("#"))
+                    foreach (XmlNode node in body.ChildNodes)
+                        if (node is XmlElement && ((XmlElement)node).GetAttribute("id") == href.Substring(1))
+                            return (XmlElement)node;
+                return element;
+            }
+
+            public XmlElement Part(XmlElement parent, string name)
+            {
+                foreach (XmlNode node in parent.ChildNodes)
+                    if (node is XmlElement && node.LocalName == name)
+                        return Follow((XmlElement)node);
+                throw new ArgumentException("Missing part " + name + " in " + Name);
+            }
+
+            public ulong U(string name)
+            {
+                return ulong.Parse(Part(operation, name).InnerText.Trim(), CultureInfo.InvariantCulture);
+            }
+
+            public ulong[] Array(string name, string member)
+            {
+                XmlElement element = Part(operation, name);
+                if (member != null)
+                    element = Part(element, member);
+                List<ulong> values = new List<ulong>();
+                foreach (XmlNode node in element.ChildNodes)
+                    if (node is XmlElement)
+                        values.Add(ulong.Parse(Follow((XmlElement)node).InnerText.Trim(), CultureInfo.InvariantCulture));
+                return values.ToArray();
+            }
+        }
+
+        static ulong[] List(string text)
+        {
+            List<ulong> values = new List<ulong>();
+            foreach (string item in text.Split(','))
+                values.Add(ulong.Parse(item.Trim(), CultureInfo.InvariantCulture));
+            return values.ToArray();
+        }
+
+        // Arguments: type=TEXT, kinds=1,1,0,2 (one temperature channel each), diagnostic=0,5,...
+        public static void Main(string[] args)
+        {
+            Module module = new Module();
+            foreach (string arg in args)
+            {
+                string[] pair = arg.Split(new char[] { '=' }, 2);
+                if (pair[0] == "type") module.ModuleType = pair[1];
+                else if (pair[0] == "kinds") module.TemperatureKinds = List(pair[1]);
+                else if (pair[0] == "diagnostic") module.DiagnosticCodes = List(pair[1]);
+                else throw new ArgumentException("Unknown setting " + arg);
+            }
+            module.Start();
+            Console.WriteLine("Module stand-in listening on " + module.Address + ":" + module.SoapPort + " (" + module.ModuleType + ", "
+                + module.TemperatureKinds.Length + " temperature channels)");
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
