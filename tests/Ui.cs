@@ -22,6 +22,14 @@ namespace Tests
             Get<Control>(form, box).Text = text;
         }
 
+        // Types 127.0.0.1 into the four address boxes TB_IPAddress_0 to TB_IPAddress_3.
+        public static void TypeLocalAddress(Form form)
+        {
+            string[] parts = { "127", "0", "0", "1" };
+            for (int i = 0; i < 4; i++)
+                Type(form, "TB_IPAddress_" + i, parts[i]);
+        }
+
         public static List<string> Click(Form form, string button)
         {
             List<string> messages = new List<string>();

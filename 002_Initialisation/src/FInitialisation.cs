@@ -14,12 +14,12 @@ namespace Initialisation
     {
         #region Web reference to communicate with MX-System and MSX-E modules
 
-        Initialisation.MXCommon_WebReference.MXCommon MX_Common;
+        global::MXCommon.MXCommon MX_Common;
 
-        Initialisation.MXCommon_WebReference.DefaultResponse MXResponse;
-        Initialisation.MSXExxxx_WebReference.DefaultResponse Response;
+        global::MXCommon.DefaultResponse MXResponse;
+        global::MSXExxxx.DefaultResponse Response;
 
-        Initialisation.MSXExxxx_WebReference.MSXExxxx MSXExxxx;
+        global::MSXExxxx.MSXExxxx MSXExxxx;
 
         /// <summary>
         /// This stays 0 until a connect succeeds, so neither channel loop runs before then.
@@ -531,8 +531,8 @@ namespace Initialisation
 			#region Initialisation of Web Service.
 
 			// Create a proxy object for webservice MXCommon and set timeout to 5s
-			MX_Common = new Initialisation.MXCommon_WebReference.MXCommon();
-			MSXExxxx = new Initialisation.MSXExxxx_WebReference.MSXExxxx();
+			MX_Common = new global::MXCommon.MXCommon();
+			MSXExxxx = new global::MSXExxxx.MSXExxxx();
 			// Timeout is in milliseconds: 5000 means 5 s per call on each proxy.
 			MX_Common.Timeout = 5000;
 			MSXExxxx.Timeout = 5000;

@@ -25,9 +25,17 @@ namespace ModuleStandIn
 
         readonly object sync = new object();
         HttpListener listener;
+        ulong[] temperatureTypes;   // per channel, the type value last written
+        ulong[] groupRates;         // per group of two temperature channels, in Hz
 
         public void Start()
         {
+            temperatureTypes = new ulong[TemperatureKinds.Length];
+            for (int i = 0; i < temperatureTypes.Length; i++)
+                temperatureTypes[i] = TemperatureKinds[i] == 0 ? 100UL : TemperatureKinds[i] == 1 ? 10UL : 1UL;  // PT100, K, the NTC
+            groupRates = new ulong[(TemperatureKinds.Length + 1) / 2];
+            for (int i = 0; i < groupRates.Length; i++)
+                groupRates[i] = 20;
             listener = new HttpListener();
             listener.Prefixes.Add("http://" + Address + ":" + SoapPort + "/");
             listener.Start();
@@ -92,6 +100,30 @@ namespace ModuleStandIn
                             return Parts("sResponse", Error(), "ulValue", 0UL);
                         return Parts("sResponse", Ok(), "ulValue", channel < (ulong)DiagnosticCodes.Length ? DiagnosticCodes[channel] : 0UL);
                     }
+                case "TemperatureGetConfiguration":
+                    {
+                        ulong channel = call.U("ulChannel");
+                        if (channel >= (ulong)TemperatureKinds.Length)
+                            return Parts("sResponse", Error(), "ulClass", 0UL, "ulType", 0UL, "ulBaseSamplingRate", 0UL);
+                        return Parts("sResponse", Ok(), "ulClass", TemperatureKinds[channel], "ulType", temperatureTypes[channel],
+                            "ulBaseSamplingRate", groupRates[channel / 2]);
+                    }
+                case "TemperatureSetSamplingRate":
+                    {
+                        ulong group = call.U("ulChannelGroup");
+                        bool valid = group < (ulong)groupRates.Length && !failing;
+                        if (valid)
+                            groupRates[group] = call.U("ulBaseSamplingRate");
+                        return Done(valid);
+                    }
+                case "TemperatureSetChannelType":
+                    {
+                        ulong channel = call.U("ulChannel");
+                        bool valid = channel < (ulong)temperatureTypes.Length && !failing;
+                        if (valid)
+                            temperatureTypes[channel] = call.U("ulType");
+                        return Done(valid);
+                    }
             }
             throw new InvalidOperationException("Operation not answered by the stand-in: " + call.Name);
         }
@@ -100,6 +132,9 @@ namespace ModuleStandIn
 
         // A DefaultResponse: 0, or -1 with an error number when the operation is refused.
         object[] Ok() { return failing ? Error() : new object[] { "iReturnValue", 0, "syserrno", 0 }; }
+
+        // The return value and error number of an operation that answers an int.
+        static string Done(bool ok) { return Parts("iReturnValue", ok ? 0 : -1, "syserrno", ok ? 0 : 22); }
 
         static object[] Error() { return new object[] { "iReturnValue", -1, "syserrno", 22 }; }
 
