@@ -17,15 +17,15 @@ namespace RunningConfiguration
         /// </summary>
         private void printButton_Click(System.Object sender, System.EventArgs e)
         {
-            MX301x.MSXE301x ws_MSXE3011_channel = new MX301x.MSXE301x();
+            MSXE301x.MSXE301x ws_MSXE3011_channel = new MSXE301x.MSXE301x();
             ulong lRunningMode = 0;
             ulong lAnalogMeasureMode = 0;
 
             int iRetValue = 0;
-            MX301x.Struct1 Common = null;
-            MX301x.Struct2 AutoRefresh = null;
-            MX301x.Struct3 Sequence = null;
-            MX301x.Struct7 Trigger = null;
+            MSXE301x.AcquisitionSettings Common = null;
+            MSXE301x.AutoRefreshSettings AutoRefresh = null;
+            MSXE301x.SequenceSettings Sequence = null;
+            MSXE301x.TriggerSettings Trigger = null;
 
             this.configurationBox.Text = "";
 

@@ -27,6 +27,8 @@ namespace ModuleStandIn
         HttpListener listener;
         ulong[] temperatureTypes;   // per channel, the type value last written
         ulong[] groupRates;         // per group of two temperature channels, in Hz
+        ulong runningMode;          // 0 idle, 1 auto-refresh, 2 sequence
+        object[] common, autoRefresh, sequence, trigger;  // the settings of the running acquisition
 
         public void Start()
         {
@@ -114,7 +116,7 @@ namespace ModuleStandIn
                         bool valid = group < (ulong)groupRates.Length && !failing;
                         if (valid)
                             groupRates[group] = call.U("ulBaseSamplingRate");
-                        return Done(valid);
+                        return Done(valid ? 0 : 22);
                     }
                 case "TemperatureSetChannelType":
                     {
@@ -122,19 +124,79 @@ namespace ModuleStandIn
                         bool valid = channel < (ulong)temperatureTypes.Length && !failing;
                         if (valid)
                             temperatureTypes[channel] = call.U("ulType");
-                        return Done(valid);
+                        return Done(valid ? 0 : 22);
                     }
+                case "AnalogMeasureGetConfiguration":
+                    return Parts("iReturnValue", failing ? -1 : 0, "ulRunningMode", runningMode, "sAcquisition", common ?? Settings(0, 0, 0),
+                        "sAutoRefresh", autoRefresh ?? AutoRefreshSettings(0, 0, 0, 0), "sSequence", sequence ?? SequenceSettings(new ulong[0], 0, 0, 0, 0, 0, 0),
+                        "sTrigger", trigger ?? TriggerSettings(0, 0, 0, 0));
+                case "AnalogInputInitAndStartAutoRefresh":
+                    if (runningMode != 0 || failing)
+                        return Done(16);
+                    runningMode = 1;
+                    common = Settings(call.U("ulConversionTimeUnit"), call.U("ulConversionTime"), 1);
+                    autoRefresh = AutoRefreshSettings(call.U("ulChannelMask"), call.U("ulAverageMode"), call.U("ulAverageValue"), call.U("ulDataFormat"));
+                    trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
+                    return Done(0);
+                case "AnalogInputInitAndStartSequence":
+                    {
+                        ulong size = call.U("ulNbrOfChannel");
+                        if (runningMode != 0 || failing)
+                            return Done(16);
+                        if (size == 0 || size > 16)
+                            return Done(22);
+                        ulong[] list = new ulong[size];
+                        System.Array.Copy(call.Array("pulChannelList", "ulValue"), list, (int)size);
+                        runningMode = 2;
+                        common = Settings(call.U("ulConversionTimeUnit"), call.U("ulConversionTime"), 1);
+                        sequence = SequenceSettings(list, call.U("ulNbrMaxSequenceToTransfer"), call.U("ulNbrOfSequence"), call.U("ulDelayMode"),
+                            call.U("ulDelayTimeUnit"), call.U("ulDelayValue"), call.U("ulDataFormat"));
+                        trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
+                        return Done(0);
+                    }
+                case "AnalogInputStopAndReleaseAutoRefresh":
+                case "AnalogInputStopAndReleaseSequence":
+                    if (runningMode != (call.Name == "AnalogInputStopAndReleaseSequence" ? 2UL : 1UL) || failing)
+                        return Done(3);
+                    runningMode = 0;
+                    common = autoRefresh = sequence = trigger = null;
+                    return Done(0);
             }
             throw new InvalidOperationException("Operation not answered by the stand-in: " + call.Name);
         }
 
         bool failing;
 
+        // The structures AnalogMeasureGetConfiguration answers with (Struct-1, -2, -3 and -7).
+        static object[] Settings(ulong timeUnit, ulong time, ulong initialization)
+        {
+            return new object[] { "ulConvertTimeUnit", timeUnit, "ulConvertTime", time, "ulChannelInitialization", initialization };
+        }
+
+        static object[] AutoRefreshSettings(ulong mask, ulong averageMode, ulong average, ulong format)
+        {
+            return new object[] { "ulChannelMask", mask, "ulAverageMode", averageMode, "ulAverageValue", average, "ulDataFormat", format };
+        }
+
+        static object[] SequenceSettings(ulong[] list, ulong interrupt, ulong count, ulong delayMode, ulong delayUnit, ulong delay, ulong format)
+        {
+            return new object[] { "ulSequenceSize", (ulong)list.Length, "ulSequence", list, "ulSequenceInterrupt", interrupt, "ulNbrOfSequence", count,
+                "ulDelayFlag", delayMode != 0 ? 1UL : 0UL, "ulDelayMode", delayMode, "ulDelayTimeUnit", delayUnit, "ulDelayTime", delay, "ulDataFormat", format };
+        }
+
+        static object[] TriggerSettings(ulong count, ulong mask, ulong edge, ulong hardwareCount)
+        {
+            object[] flag = { "ulFlag", mask & 1, "ulAction", 0UL };
+            return new object[] { "ulSequenceTriggerCount", count,
+                "sHardware", new object[] { "ulFlag", mask & 1, "ulLevel", edge, "ulAction", 0UL, "ulCount", hardwareCount },
+                "sSoftware", flag, "sSynchro", new object[] { "ulFlag", (mask >> 1) & 1, "ulAction", 0UL } };
+        }
+
         // A DefaultResponse: 0, or -1 with an error number when the operation is refused.
         object[] Ok() { return failing ? Error() : new object[] { "iReturnValue", 0, "syserrno", 0 }; }
 
         // The return value and error number of an operation that answers an int.
-        static string Done(bool ok) { return Parts("iReturnValue", ok ? 0 : -1, "syserrno", ok ? 0 : 22); }
+        static string Done(int errno) { return Parts("iReturnValue", errno == 0 ? 0 : -1, "syserrno", errno); }
 
         static object[] Error() { return new object[] { "iReturnValue", -1, "syserrno", 22 }; }
 

@@ -1,4 +1,4 @@
-namespace StartSequence.Acquisition {
+namespace MSXE301x {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-namespace StartSequence.Acquisition {
+namespace MSXE301x {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace AutoRefresh.MSXE301x {
+namespace MSXE301x {
     using System;
     using Microsoft.VisualBasic.CompilerServices;
     using System.Web.Services;
@@ -36,6 +36,8 @@ namespace AutoRefresh.MSXE301x {
         private System.Threading.SendOrPostCallback CalibrationNextStepOperationCompleted;
         
         private System.Threading.SendOrPostCallback CalibrationBreakOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AnalogMeasureGetConfigurationOperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
         
@@ -110,9 +112,12 @@ namespace AutoRefresh.MSXE301x {
         public event CalibrationBreakCompletedEventHandler CalibrationBreakCompleted;
         
         /// <remarks/>
+        public event AnalogMeasureGetConfigurationCompletedEventHandler AnalogMeasureGetConfigurationCompleted;
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("sResponse")]
-        public DefaultResponse AnalogInputGetChannelType(ulong ulOption1, ref ulong[] ulType) {
+        public DefaultResponse AnalogInputGetChannelType(ulong ulOption1, out ulong[] ulType) {
             object[] results = this.Invoke("AnalogInputGetChannelType", new object[] {
                         ulOption1});
             ulType = ((ulong[])(results[1]));
@@ -143,7 +148,7 @@ namespace AutoRefresh.MSXE301x {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://tempuri.org/MSXE301x.xsd", ResponseNamespace = "http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("iReturnValue")]
-        public int AnalogInputInitAndStartAutoRefresh(ulong ulChannelMask, unsignedLong16FixedArrayParam pulGainArray, unsignedLong16FixedArrayParam pulPolarityArray, ulong ulAverageMode, ulong ulAverageValue, ulong ulConversionTime, ulong ulConversionTimeUnit, ulong ulTriggerMask, ulong ulTriggerMode, ulong ulHardwareTriggerEdge, ulong ulHardwareTriggerCount, ulong ulByTriggerNbrOfSeqToAcquire, ulong ulDataFormat, ulong ulOption1, ulong ulOption2, ulong ulOption3, ref int syserrno) {
+        public int AnalogInputInitAndStartAutoRefresh(ulong ulChannelMask, unsignedLong16FixedArrayParam pulGainArray, unsignedLong16FixedArrayParam pulPolarityArray, ulong ulAverageMode, ulong ulAverageValue, ulong ulConversionTime, ulong ulConversionTimeUnit, ulong ulTriggerMask, ulong ulTriggerMode, ulong ulHardwareTriggerEdge, ulong ulHardwareTriggerCount, ulong ulByTriggerNbrOfSeqToAcquire, ulong ulDataFormat, ulong ulOption1, ulong ulOption2, ulong ulOption3, out int syserrno) {
             object[] results = this.Invoke("AnalogInputInitAndStartAutoRefresh", new object[] {
                         ulChannelMask,
                         pulGainArray,
@@ -204,7 +209,7 @@ namespace AutoRefresh.MSXE301x {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("sResponse")]
-        public DefaultResponse AnalogInputGetAutoRefreshValues(ref ulong ulTimeStampLow, ref ulong ulTimeStampHigh, ref ulong ulCounterValue, ref ulong[] ulValue) {
+        public DefaultResponse AnalogInputGetAutoRefreshValues(out ulong ulTimeStampLow, out ulong ulTimeStampHigh, out ulong ulCounterValue, out ulong[] ulValue) {
             object[] results = this.Invoke("AnalogInputGetAutoRefreshValues", new object[0]);
             ulTimeStampLow = Conversions.ToULong(results[1]);
             ulTimeStampHigh = Conversions.ToULong(results[2]);
@@ -236,7 +241,7 @@ namespace AutoRefresh.MSXE301x {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("iReturnValue")]
-        public int AnalogInputStopAndReleaseAutoRefresh(ref int syserrno) {
+        public int AnalogInputStopAndReleaseAutoRefresh(out int syserrno) {
             object[] results = this.Invoke("AnalogInputStopAndReleaseAutoRefresh", new object[0]);
             syserrno = ((int)(Conversions.ToInteger(results[1])));
             return ((int)(Conversions.ToInteger(results[0])));
@@ -265,7 +270,7 @@ namespace AutoRefresh.MSXE301x {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("iReturnValue")]
-        public int AnalogInputInitAndStartSequence(ulong ulNbrOfChannel, unsignedLong16FixedArrayParam pulChannelList, unsignedLong16FixedArrayParam pulGainArray, unsignedLong16FixedArrayParam pulPolarityArray, ulong ulConversionTime, ulong ulConversionTimeUnit, ulong ulNbrOfSequence, ulong ulNbrMaxSequenceToTransfer, ulong ulDelayMode, ulong ulDelayTimeUnit, ulong ulDelayValue, ulong ulTriggerMask, ulong ulTriggerMode, ulong ulHardwareTriggerEdge, ulong ulHardwareTriggerCount, ulong ulByTriggerNbrOfSeqToAcquire, ulong ulDataFormat, ulong ulOption1, ulong ulOption2, ulong ulOption3, ref int syserrno) {
+        public int AnalogInputInitAndStartSequence(ulong ulNbrOfChannel, unsignedLong16FixedArrayParam pulChannelList, unsignedLong16FixedArrayParam pulGainArray, unsignedLong16FixedArrayParam pulPolarityArray, ulong ulConversionTime, ulong ulConversionTimeUnit, ulong ulNbrOfSequence, ulong ulNbrMaxSequenceToTransfer, ulong ulDelayMode, ulong ulDelayTimeUnit, ulong ulDelayValue, ulong ulTriggerMask, ulong ulTriggerMode, ulong ulHardwareTriggerEdge, ulong ulHardwareTriggerCount, ulong ulByTriggerNbrOfSeqToAcquire, ulong ulDataFormat, ulong ulOption1, ulong ulOption2, ulong ulOption3, out int syserrno) {
             object[] results = this.Invoke("AnalogInputInitAndStartSequence", new object[] {
                         ulNbrOfChannel,
                         pulChannelList,
@@ -334,7 +339,7 @@ namespace AutoRefresh.MSXE301x {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
         [return: System.Xml.Serialization.SoapElementAttribute("iReturnValue")]
-        public int AnalogInputStopAndReleaseSequence(ref int syserrno) {
+        public int AnalogInputStopAndReleaseSequence(out int syserrno) {
             object[] results = this.Invoke("AnalogInputStopAndReleaseSequence", new object[0]);
             syserrno = ((int)(Conversions.ToInteger(results[1])));
             return ((int)(Conversions.ToInteger(results[0])));
@@ -481,6 +486,41 @@ namespace AutoRefresh.MSXE301x {
             if ((this.CalibrationBreakCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CalibrationBreakCompleted(this, new CalibrationBreakCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXE301x.xsd", ResponseNamespace="http://tempuri.org/MSXE301x.xsd")]
+        [return: System.Xml.Serialization.SoapElementAttribute("iReturnValue")]
+        public int AnalogMeasureGetConfiguration(ulong ulAnalogMeasureMode, out ulong ulRunningMode, out AcquisitionSettings sAcquisition, out AutoRefreshSettings sAutoRefresh, out SequenceSettings sSequence, out TriggerSettings sTrigger) {
+            object[] results = this.Invoke("AnalogMeasureGetConfiguration", new object[] {
+                        ulAnalogMeasureMode});
+            ulRunningMode = Conversions.ToULong(results[1]);
+            sAcquisition = ((AcquisitionSettings)(results[2]));
+            sAutoRefresh = ((AutoRefreshSettings)(results[3]));
+            sSequence = ((SequenceSettings)(results[4]));
+            sTrigger = ((TriggerSettings)(results[5]));
+            return ((int)(Conversions.ToInteger(results[0])));
+        }
+        
+        /// <remarks/>
+        public void AnalogMeasureGetConfigurationAsync(ulong ulAnalogMeasureMode) {
+            this.AnalogMeasureGetConfigurationAsync(ulAnalogMeasureMode, null);
+        }
+        
+        /// <remarks/>
+        public void AnalogMeasureGetConfigurationAsync(ulong ulAnalogMeasureMode, object userState) {
+            if ((this.AnalogMeasureGetConfigurationOperationCompleted == null)) {
+                this.AnalogMeasureGetConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAnalogMeasureGetConfigurationOperationCompleted);
+            }
+            this.InvokeAsync("AnalogMeasureGetConfiguration", new object[] {
+                        ulAnalogMeasureMode}, this.AnalogMeasureGetConfigurationOperationCompleted, userState);
+        }
+        
+        private void OnAnalogMeasureGetConfigurationOperationCompleted(object arg) {
+            if ((this.AnalogMeasureGetConfigurationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AnalogMeasureGetConfigurationCompleted(this, new AnalogMeasureGetConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
