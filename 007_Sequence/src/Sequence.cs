@@ -8,8 +8,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Collections;
 using System.Threading;
-using Sequence.MSXExxxx_WebReference;
-using Sequence.MXCommon_WebReference;
+using MSXExxxx;
+using ListData = Initialisation.FInitialisation.ListData;
 
 namespace Sequence {
     public partial class Sequence : Form {
@@ -20,10 +20,10 @@ namespace Sequence {
         CheckBox[] g_DataFrame = new CheckBox[5];
         ComboBox[] g_SequenceChannels = new ComboBox[16];
 
-        MXCommon_WebReference.MXCommon MX_Common;
-        MSXExxxx_WebReference.MSXExxxx MSXExxxx;
-        MXCommon_WebReference.DefaultResponse g_MXResponse;
-        MSXExxxx_WebReference.DefaultResponse g_Response;
+        global::MXCommon.MXCommon MX_Common;
+        global::MSXExxxx.MSXExxxx MSXExxxx;
+        global::MXCommon.DefaultResponse g_MXResponse;
+        global::MSXExxxx.DefaultResponse g_Response;
         string systemType;
         bool isMsxe3311;
 
@@ -38,7 +38,7 @@ namespace Sequence {
         Socket SocketClient;
         int g_iDataStreamSize;
         AsyncClientStream g_Client;
-        MSXExxxx_WebReference.AcquisitionSequenceInitAndStartChannelListParam g_SequenceChannelList;
+        global::MSXExxxx.AcquisitionSequenceInitAndStartChannelListParam g_SequenceChannelList;
 
         string displayedText = string.Empty;
 
@@ -49,8 +49,8 @@ namespace Sequence {
         private void Sequence_Load(object sender, EventArgs e) {
             ipTextBox.Text = Properties.Settings.Default.ip;
 
-            MX_Common = new MXCommon_WebReference.MXCommon();
-            MSXExxxx = new MSXExxxx_WebReference.MSXExxxx();
+            MX_Common = new global::MXCommon.MXCommon();
+            MSXExxxx = new global::MSXExxxx.MSXExxxx();
 
             // Avoid web service crash in case of wrong ip address
             MX_Common.Timeout = 5000;
@@ -270,7 +270,7 @@ namespace Sequence {
             B_StartSample.Enabled = true;
         }
 
-        bool boCheckConfiguration(out MSXExxxx_WebReference.AcquisitionSequenceInitAndStartChannelListParam ulSequenceChannelList, 
+        bool boCheckConfiguration(out global::MSXExxxx.AcquisitionSequenceInitAndStartChannelListParam ulSequenceChannelList, 
                                   out ulong ulSequenceSize, out ulong ulDataFormat, out int iDataStreamSize) {
             ulDataFormat = 0;
             iDataStreamSize = 0;

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -19,12 +20,17 @@ namespace ModuleStandIn
         public string ModuleType = "MSX-E3211";
         public ulong[] TemperatureKinds = { 1, 1, 1, 1, 0, 0, 2, 2 };  // per channel: 0 RTD, 1 TC, 2 NTC
         public ulong[] DiagnosticCodes = { 0, 0, 5, 0, 1, 0, 0, 7 };   // per temperature channel
+        public ulong[] AcquisitionTypes = { 4, 4, 5, 5, 1, 1, 3, 8 };  // per acquisition channel: 1 temperature, 3 distance, 4 and 5 analog, 6 to 8 digital
+        public ulong[] AnalogKinds = { 0, 1, 0, 1 };  // per analog channel: 0 volt, 1 milliampere
         public string Address = "127.0.0.1";
         public int SoapPort = 5555;
+        public int FramePort = 8989;
         public string FailingOperation;  // an operation the module refuses, as a faulty module would
 
         readonly object sync = new object();
         HttpListener listener;
+        TcpListener frameListener;
+        volatile Stream stream;     // what the frame port sends while an acquisition runs
         ulong[] temperatureTypes;   // per channel, the type value last written
         ulong[] groupRates;         // per group of two temperature channels, in Hz
         ulong runningMode;          // 0 idle, 1 auto-refresh, 2 sequence
@@ -42,11 +48,103 @@ namespace ModuleStandIn
             listener.Prefixes.Add("http://" + Address + ":" + SoapPort + "/");
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
+            frameListener = new TcpListener(IPAddress.Parse(Address), FramePort);
+            frameListener.Start();
+            new Thread(AcceptFrameClients) { IsBackground = true }.Start();
         }
 
         public void Stop()
         {
             listener.Close();
+            frameListener.Stop();
+            stream = null;
+            runningMode = 0;
+        }
+
+        // The frames of one acquisition: which channels, in which data format, how many
+        // sequences (0: endless), how many to a batch, and the time between two sequences.
+        class Stream
+        {
+            public ulong[] Channels;
+            public ulong Format;
+            public ulong Count;
+            public int Batch;
+            public int IntervalMs;
+        }
+
+        static int IntervalMs(ulong time, ulong unit)
+        {
+            double ms = unit == 0 ? time / 1000.0 : unit == 1 ? time : time * 1000.0;
+            return (int)Math.Max(1, Math.Min(2000, ms));
+        }
+
+        void AcceptFrameClients()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try { client = frameListener.AcceptTcpClient(); }
+                catch (Exception) { return; }
+                new Thread(delegate () { SendFrames(client); }) { IsBackground = true }.Start();
+            }
+        }
+
+        // Waits for an acquisition, then sends its frames in batches until it stops, the count is
+        // reached or the client goes away.
+        void SendFrames(TcpClient client)
+        {
+            using (client)
+            {
+                Stream running;
+                while ((running = stream) == null)
+                {
+                    if (!listener.IsListening)
+                        return;
+                    Thread.Sleep(10);
+                }
+                DateTime start = DateTime.UtcNow;
+                ulong counter = 0;
+                try
+                {
+                    NetworkStream network = client.GetStream();
+                    while (stream == running && (running.Count == 0 || counter < running.Count))
+                    {
+                        MemoryStream batch = new MemoryStream();
+                        for (int i = 0; i < running.Batch && (running.Count == 0 || counter < running.Count); i++, counter++)
+                        {
+                            Thread.Sleep(running.IntervalMs);
+                            WriteFrame(new BinaryWriter(batch), running, counter, start);
+                        }
+                        network.Write(batch.ToArray(), 0, (int)batch.Length);
+                    }
+                }
+                catch (IOException) { }
+            }
+        }
+
+        // Sequence data format bits: 1 absolute time stamp, 2 relative time stamp, 4 counter,
+        // 8 status, 16 analog values; each time stamp is seconds then microseconds.
+        void WriteFrame(BinaryWriter frame, Stream running, ulong counter, DateTime start)
+        {
+            DateTime now = DateTime.UtcNow;
+            TimeSpan since = (running.Format & 1) != 0 ? now - new DateTime(1970, 1, 1) : now - start;
+            if ((running.Format & 3) != 0)
+            {
+                frame.Write((uint)Math.Floor(since.TotalSeconds));
+                frame.Write((uint)(since.Ticks / 10 % 1000000));
+            }
+            if ((running.Format & 4) != 0)
+                frame.Write((uint)counter);
+            if ((running.Format & 8) != 0)
+                frame.Write(0u);
+            foreach (ulong channel in running.Channels)
+            {
+                bool digital = channel < (ulong)AcquisitionTypes.Length && AcquisitionTypes[channel] >= 6;
+                if ((running.Format & 16) != 0 && !digital)
+                    frame.Write((float)(channel + counter % 1000 / 1000.0));
+                else
+                    frame.Write((uint)(channel << 16 | counter & 0xFFFF));
+            }
         }
 
         void Serve()
@@ -156,11 +254,53 @@ namespace ModuleStandIn
                     }
                 case "AnalogInputStopAndReleaseAutoRefresh":
                 case "AnalogInputStopAndReleaseSequence":
-                    if (runningMode != (call.Name == "AnalogInputStopAndReleaseSequence" ? 2UL : 1UL) || failing)
+                case "AcquisitionSequenceStopAndRelease":
+                    if (runningMode != (call.Name == "AnalogInputStopAndReleaseAutoRefresh" ? 1UL : 2UL) || failing)
                         return Done(3);
                     runningMode = 0;
+                    stream = null;
                     common = autoRefresh = sequence = trigger = null;
                     return Done(0);
+                case "AcquisitionGetNumberOfChannels":
+                    return Parts("sResponse", Ok(), "ulValue", (ulong)AcquisitionTypes.Length);
+                case "AcquisitionGetChannelInfo":
+                    {
+                        ulong channel = call.U("ulChannel");
+                        if (channel >= (ulong)AcquisitionTypes.Length)
+                            return Parts("sResponse", Error(), "ulType", 0UL, "ulHwPosition", 0UL, "ulChannelIndex", 0UL);
+                        ulong index = 0;
+                        for (ulong i = 0; i < channel; i++)
+                            if (AcquisitionTypes[i] == AcquisitionTypes[channel])
+                                index++;
+                        return Parts("sResponse", Ok(), "ulType", AcquisitionTypes[channel], "ulHwPosition", channel, "ulChannelIndex", index);
+                    }
+                case "AnalogInputGetChannelsType":
+                    return Parts("sResponse", Ok(), "ulType", AnalogKinds, "ulICP", new ulong[AnalogKinds.Length]);
+                case "AcquisitionSequenceInitAndStart":
+                    {
+                        ulong size = call.U("ulNbrOfChannel");
+                        ulong[] list = call.Array("psChannelList", "ulChannelList");
+                        if (runningMode != 0 || failing)
+                            return Done(16);
+                        if (size == 0 || size > (ulong)list.Length || call.U("ulNbrMaxSequenceToTransfer") == 0)
+                            return Done(22);
+                        System.Array.Resize(ref list, (int)size);
+                        foreach (ulong channel in list)
+                            if (channel >= (ulong)AcquisitionTypes.Length)
+                                return Done(22);
+                        runningMode = 2;
+                        common = Settings(call.U("ulAcquisitionTimeUnit"), call.U("ulAcquisitionTime"), 1);
+                        sequence = SequenceSettings(list, call.U("ulNbrMaxSequenceToTransfer"), call.U("ulNbrOfSequence"), 0, 0, 0, call.U("ulDataFormat"));
+                        trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
+                        Stream started = new Stream();
+                        started.Channels = list;
+                        started.Format = call.U("ulDataFormat");
+                        started.Count = call.U("ulNbrOfSequence");
+                        started.Batch = (int)call.U("ulNbrMaxSequenceToTransfer");
+                        started.IntervalMs = IntervalMs(call.U("ulAcquisitionTime"), call.U("ulAcquisitionTimeUnit"));
+                        stream = started;
+                        return Done(0);
+                    }
             }
             throw new InvalidOperationException("Operation not answered by the stand-in: " + call.Name);
         }
@@ -310,7 +450,8 @@ namespace ModuleStandIn
             return values.ToArray();
         }
 
-        // Arguments: type=TEXT, kinds=1,1,0,2 (one temperature channel each), diagnostic=0,5,...
+        // Arguments: type=TEXT, kinds=1,1,0,2 (one temperature channel each), diagnostic=0,5,...,
+        // channels=4,4,1 (one acquisition channel each), analog=0,1 (one analog channel each)
         public static void Main(string[] args)
         {
             Module module = new Module();
@@ -320,6 +461,8 @@ namespace ModuleStandIn
                 if (pair[0] == "type") module.ModuleType = pair[1];
                 else if (pair[0] == "kinds") module.TemperatureKinds = List(pair[1]);
                 else if (pair[0] == "diagnostic") module.DiagnosticCodes = List(pair[1]);
+                else if (pair[0] == "channels") module.AcquisitionTypes = List(pair[1]);
+                else if (pair[0] == "analog") module.AnalogKinds = List(pair[1]);
                 else throw new ArgumentException("Unknown setting " + arg);
             }
             module.Start();
