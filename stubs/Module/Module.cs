@@ -70,6 +70,8 @@ namespace ModuleStandIn
             public ulong Count;
             public int Batch;
             public int IntervalMs;
+            public bool AllAnalog;  // an analog module: no digital channels
+            public DateTime Start;
         }
 
         static int IntervalMs(ulong time, ulong unit)
@@ -122,6 +124,14 @@ namespace ModuleStandIn
             }
         }
 
+        // A channel's value at a counter: the bits of a float in analog format, else a raw count.
+        static uint Value(ulong channel, ulong counter, bool analog)
+        {
+            if (analog)
+                return BitConverter.ToUInt32(BitConverter.GetBytes((float)(channel + counter % 1000 / 1000.0)), 0);
+            return (uint)(channel << 16 | counter & 0xFFFF);
+        }
+
         // Sequence data format bits: 1 absolute time stamp, 2 relative time stamp, 4 counter,
         // 8 status, 16 analog values; each time stamp is seconds then microseconds.
         void WriteFrame(BinaryWriter frame, Stream running, ulong counter, DateTime start)
@@ -139,11 +149,8 @@ namespace ModuleStandIn
                 frame.Write(0u);
             foreach (ulong channel in running.Channels)
             {
-                bool digital = channel < (ulong)AcquisitionTypes.Length && AcquisitionTypes[channel] >= 6;
-                if ((running.Format & 16) != 0 && !digital)
-                    frame.Write((float)(channel + counter % 1000 / 1000.0));
-                else
-                    frame.Write((uint)(channel << 16 | counter & 0xFFFF));
+                bool digital = !running.AllAnalog && channel < (ulong)AcquisitionTypes.Length && (AcquisitionTypes[channel] == 6 || AcquisitionTypes[channel] == 7);
+                frame.Write(Value(channel, counter, (running.Format & 16) != 0 && !digital));
             }
         }
 
@@ -235,6 +242,22 @@ namespace ModuleStandIn
                     common = Settings(call.U("ulConversionTimeUnit"), call.U("ulConversionTime"), 1);
                     autoRefresh = AutoRefreshSettings(call.U("ulChannelMask"), call.U("ulAverageMode"), call.U("ulAverageValue"), call.U("ulDataFormat"));
                     trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
+                    {
+                        // Auto-refresh format bits: 1 time stamp, 2 analog values; the counter is always sent.
+                        ulong format = call.U("ulDataFormat");
+                        List<ulong> channels = new List<ulong>();
+                        for (ulong channel = 0; channel < 16; channel++)
+                            if ((call.U("ulChannelMask") >> (int)channel & 1) != 0)
+                                channels.Add(channel);
+                        Stream started = new Stream();
+                        started.Channels = channels.ToArray();
+                        started.Format = (format & 1) | 4 | ((format & 2) != 0 ? 16UL : 0UL);
+                        started.AllAnalog = true;
+                        started.Batch = 1;
+                        started.IntervalMs = IntervalMs(call.U("ulConversionTime"), call.U("ulConversionTimeUnit"));
+                        started.Start = DateTime.UtcNow;
+                        stream = started;
+                    }
                     return Done(0);
                 case "AnalogInputInitAndStartSequence":
                     {
@@ -300,6 +323,25 @@ namespace ModuleStandIn
                         started.IntervalMs = IntervalMs(call.U("ulAcquisitionTime"), call.U("ulAcquisitionTimeUnit"));
                         stream = started;
                         return Done(0);
+                    }
+                case "AnalogInputGetChannelType":
+                    {
+                        ulong[] types = new ulong[16];
+                        System.Array.Copy(AnalogKinds, types, Math.Min(16, AnalogKinds.Length));
+                        return Parts("sResponse", Ok(), "ulType", types);
+                    }
+                case "AnalogInputGetAutoRefreshValues":
+                    {
+                        Stream running = stream;
+                        if (runningMode != 1 || running == null)
+                            return Parts("sResponse", Error(), "ulTimeStampLow", 0UL, "ulTimeStampHigh", 0UL, "ulCounterValue", 0UL, "ulValue", new ulong[16]);
+                        TimeSpan since = DateTime.UtcNow - new DateTime(1970, 1, 1);
+                        ulong counter = (ulong)((DateTime.UtcNow - running.Start).TotalMilliseconds / running.IntervalMs);
+                        ulong[] values = new ulong[16];
+                        foreach (ulong channel in running.Channels)
+                            values[channel] = Value(channel, counter, (running.Format & 16) != 0);
+                        return Parts("sResponse", Ok(), "ulTimeStampLow", (ulong)(since.Ticks / 10 % 1000000), "ulTimeStampHigh", (ulong)Math.Floor(since.TotalSeconds),
+                            "ulCounterValue", counter, "ulValue", values);
                     }
             }
             throw new InvalidOperationException("Operation not answered by the stand-in: " + call.Name);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Text;
 using System.Threading;
 using System.Net.Sockets;
-using CallaLor.ZenlaRix;
+using CallaLor.ADDISocket;
 
 namespace Auto_refresh
 {
@@ -112,8 +112,8 @@ namespace Auto_refresh
 		private System.Windows.Forms.RadioButton RB_SOAP;
 		private System.Windows.Forms.Timer ReadTimer;
 		private System.Windows.Forms.ComboBox CB_Gain0;
-		private Auto_refresh.MXCommon_WebReference.MXCommon MX_Common;
-		private Auto_refresh.MSXE301x_WebReference.MSXE301x MSXE301x;
+		private global::MXCommon.MXCommon MX_Common;
+		private global::MSXE301x.MSXE301x MSXE301x;
 		
 		// variables used
 		private System.Windows.Forms.ComboBox[] CB_Gain = new ComboBox[16];
@@ -1443,8 +1443,8 @@ namespace Auto_refresh
 		#region Initialisation du Form
 		private void F_Autorefresh_Load(object sender, EventArgs e)
 		{			
-			MX_Common = new Auto_refresh.MXCommon_WebReference.MXCommon();
-			MSXE301x = new Auto_refresh.MSXE301x_WebReference.MSXE301x();
+			MX_Common = new global::MXCommon.MXCommon();
+			MSXE301x = new global::MSXE301x.MSXE301x();
             
 			// Timeouts are in milliseconds, so a SOAP call to a module that does not answer fails
 			// after 2 s.
@@ -1545,9 +1545,9 @@ namespace Auto_refresh
 
 			// specific variable
             int		iReturn=0;
-			Auto_refresh.MSXE301x_WebReference.unsignedLong16FixedArrayParam ulGains =new	Auto_refresh.MSXE301x_WebReference.unsignedLong16FixedArrayParam();
-			Auto_refresh.MSXE301x_WebReference.unsignedLong16FixedArrayParam ulPolarity=new	Auto_refresh.MSXE301x_WebReference.unsignedLong16FixedArrayParam();
-			Auto_refresh.MSXE301x_WebReference.DefaultResponse APCA_DefaultResponse = new Auto_refresh.MSXE301x_WebReference.DefaultResponse();
+			global::MSXE301x.unsignedLong16FixedArrayParam ulGains =new	global::MSXE301x.unsignedLong16FixedArrayParam();
+			global::MSXE301x.unsignedLong16FixedArrayParam ulPolarity=new	global::MSXE301x.unsignedLong16FixedArrayParam();
+			global::MSXE301x.DefaultResponse APCA_DefaultResponse = new global::MSXE301x.DefaultResponse();
 			
 			ulong ulAveragingMode=0;
     		ulong ulAveragingValue=0;
@@ -1814,7 +1814,7 @@ namespace Auto_refresh
 			ulong Counter=0;
             string[] UnitString = { " V ", " mA " };
 
-            Auto_refresh.MSXE301x_WebReference.DefaultResponse APCA_DefaultResponse = new Auto_refresh.MSXE301x_WebReference.DefaultResponse();
+            global::MSXE301x.DefaultResponse APCA_DefaultResponse = new global::MSXE301x.DefaultResponse();
 
 			APCA_DefaultResponse=MSXE301x.AnalogInputGetAutoRefreshValues(out timestamp_high, out timestamp_low , out Counter, out ValueList);
 
