@@ -334,7 +334,7 @@ namespace ARForm
 
             // Control calls go to the web service on port 5555. Sample data arrives separately on
             // TCP port 8989 (see Connect below).
-            ARForm.Units.ARForm.MSXE3011.Url = "http:/" + TB_IPAddress0.Text + "." + TB_IPAddress1.Text + "." + TB_IPAddress2.Text + "." + TB_IPAddress3.Text + ":5555";
+            ARForm.Units.ARForm.MSXE3011.Url = "http://" + TB_IPAddress0.Text + "." + TB_IPAddress1.Text + "." + TB_IPAddress2.Text + "." + TB_IPAddress3.Text + ":5555";
 
             /* First we initializes the socket to receive the different data */
             TB_Display.Text = "Open the socket and try to connect ...";
