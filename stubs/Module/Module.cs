@@ -20,7 +20,7 @@ namespace ModuleStandIn
         public string ModuleType = "MSX-E3211";
         public ulong[] TemperatureKinds = { 1, 1, 1, 1, 0, 0, 2, 2 };  // per channel: 0 RTD, 1 TC, 2 NTC
         public ulong[] DiagnosticCodes = { 0, 0, 5, 0, 1, 0, 0, 7 };   // per temperature channel
-        public ulong[] AcquisitionTypes = { 4, 4, 5, 5, 1, 1, 3, 8 };  // per acquisition channel: 1 temperature, 3 distance, 4 and 5 analog, 6 to 8 digital
+        public ulong[] AcquisitionTypes = { 4, 4, 5, 5, 1, 1, 3, 8 };  // per acquisition channel: 1 temperature, 3 distance, 4 and 5 analog, 6 and 7 digital
         public ulong[] AnalogKinds = { 0, 1, 0, 1 };  // per analog channel: 0 volt, 1 milliampere
         public string Address = "127.0.0.1";
         public int SoapPort = 5555;
