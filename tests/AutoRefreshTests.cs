@@ -1,7 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using ModuleStandIn;
 using Xunit;
@@ -10,42 +6,12 @@ namespace Tests
 {
     public class AutoRefreshTests
     {
-        static string WaitForValues(Form form, Func<string, bool> done)
-        {
-            TextBox values = Ui.Get<TextBox>(form, "TB_Values");
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done(values.Text) && watch.ElapsedMilliseconds < 10000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return values.Text;
-        }
-
-        static int Counter(string text)
-        {
-            Match match = Regex.Match(text, "Counter: (\\d+)");
-            return match.Success ? int.Parse(match.Groups[1].Value) : -1;
-        }
-
-        static ulong RunningMode()
-        {
-            MSXE301x.MSXE301x proxy = new MSXE301x.MSXE301x();
-            proxy.Url = "http://127.0.0.1:5555";
-            ulong mode;
-            MSXE301x.AcquisitionSettings common;
-            MSXE301x.AutoRefreshSettings autoRefresh;
-            MSXE301x.SequenceSettings sequence;
-            MSXE301x.TriggerSettings trigger;
-            proxy.AnalogMeasureGetConfiguration(0, out mode, out common, out autoRefresh, out sequence, out trigger);
-            return mode;
-        }
-
         [Theory]
         [InlineData("RB_SOAP")]
         [InlineData("RB_DataServer")]
         public void StartShowsTimeStampCounterAndValuesWithUnitsAndStopEndsIt(string mode)
         {
+            MSXE301x.SequenceSettings sequence;
             Module module = new Module();
             module.AnalogKinds = new ulong[] { 0, 0, 0, 1 };
             module.Start();
@@ -64,19 +30,19 @@ namespace Tests
                 for (int run = 0; run < 2; run++)
                 {
                     Assert.Empty(Ui.Click(form, "B_StartSample"));
-                    string first = WaitForValues(form, text => Counter(text) >= 1);
-                    string later = WaitForValues(form, text => Counter(text) > Counter(first) + 2);
+                    string first = Ui.WaitForText(form, "TB_Values", text => Ui.Number(text, "Counter: ") >= 1);
+                    string later = Ui.WaitForText(form, "TB_Values", text => Ui.Number(text, "Counter: ") > Ui.Number(first, "Counter: ") + 2);
                     Assert.Matches("Time stamp: .+\\.\\d{3}\\.\\d{3}", later);
                     Assert.Matches("Channel value\\(s\\) : 0\\.\\d{3} V  3\\.\\d{3} mA", later);
-                    Assert.Equal(1UL, RunningMode());
+                    Assert.Equal(1UL, Ui.RunningMode(out sequence));
                     if (run == 0)
                     {
                         Assert.Empty(Ui.Click(form, "B_StopSample"));
-                        Assert.Equal(0UL, RunningMode());
+                        Assert.Equal(0UL, Ui.RunningMode(out sequence));
                     }
                 }
                 form.Close();
-                Assert.Equal(0UL, RunningMode());
+                Assert.Equal(0UL, Ui.RunningMode(out sequence));
             }
             finally { module.Stop(); }
         }

@@ -1,7 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using ModuleStandIn;
 using Xunit;
@@ -10,24 +6,6 @@ namespace Tests
 {
     public class DelphiAutoRefreshTests
     {
-        static string WaitForDisplay(Form form, Func<string, bool> done)
-        {
-            TextBox display = Ui.Get<TextBox>(form, "TB_Display");
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done(display.Text) && watch.ElapsedMilliseconds < 10000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-            return display.Text;
-        }
-
-        static int Counter(string text)
-        {
-            Match match = Regex.Match(text, "Counter: (\\d+)");
-            return match.Success ? int.Parse(match.Groups[1].Value) : -1;
-        }
-
         [Fact]
         public void StartShowsTheFramesInEachOfTheFourDataFormats()
         {
@@ -54,8 +32,8 @@ namespace Tests
                         Ui.Get<CheckBox>(form, "CB_TimeStamp").Checked = (format & 1) != 0;
                         Ui.Get<CheckBox>(form, "CB_ConvertInAnalogValue").Checked = (format & 2) != 0;
                         Assert.Empty(Ui.Click(form, "B_Start"));
-                        string first = WaitForDisplay(form, text => Counter(text) >= 1);
-                        string later = WaitForDisplay(form, text => Counter(text) > Counter(first));
+                        string first = Ui.WaitForText(form, "TB_Display", text => Ui.Number(text, "Counter: ") >= 1);
+                        string later = Ui.WaitForText(form, "TB_Display", text => Ui.Number(text, "Counter: ") > Ui.Number(first, "Counter: "));
                         Assert.Matches(formats[format], later);
                         Assert.Empty(Ui.Click(form, "B_Stop"));
                         Assert.True(Ui.Get<Button>(form, "B_Start").Enabled);

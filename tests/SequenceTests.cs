@@ -1,9 +1,6 @@
-using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using CallaLor.ADDISocket;
@@ -55,24 +52,6 @@ namespace Tests
             finally { module.Stop(); }
         }
 
-        static string WaitForValues(Form form, Func<string, bool> done)
-        {
-            TextBox values = Ui.Get<TextBox>(form, "TB_Values");
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done(values.Text) && watch.ElapsedMilliseconds < 10000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return values.Text;
-        }
-
-        static int Counter(string text)
-        {
-            Match match = Regex.Match(text, "Sequence counter: (\\d+)");
-            return match.Success ? int.Parse(match.Groups[1].Value) : -1;
-        }
-
         [Fact]
         public void StartShowsTheStreamedFramesAndStopEndsIt()
         {
@@ -97,9 +76,9 @@ namespace Tests
                     for (int run = 0; run < 2; run++)
                     {
                         Assert.Empty(Ui.Click(form, "B_StartSample"));
-                        string first = WaitForValues(form, text => Counter(text) >= 1);
-                        string later = WaitForValues(form, text => Counter(text) > Counter(first) + 2);
-                        Assert.True(Counter(later) > Counter(first), later);
+                        string first = Ui.WaitForText(form, "TB_Values", text => Ui.Number(text, "Sequence counter: ") >= 1);
+                        string later = Ui.WaitForText(form, "TB_Values", text => Ui.Number(text, "Sequence counter: ") > Ui.Number(first, "Sequence counter: ") + 2);
+                        Assert.True(Ui.Number(later, "Sequence counter: ") > Ui.Number(first, "Sequence counter: "), later);
                         Assert.Matches("Channel 2:2\\.\\d{5}A \r?\nChannel 1:1\\.\\d{5}V", later);
                         Assert.Empty(Ui.Click(form, "B_StopSample"));
                         Assert.True(Ui.Get<Button>(form, "B_StartSample").Enabled);

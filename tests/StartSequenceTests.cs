@@ -36,14 +36,8 @@ namespace Tests
                         Ui.Click(form, "startButton");
                         Assert.Equal("AnalogInputInitAndStartSequence error : -1 syserrno : 16", info.Text);
 
-                        MSXE301x.MSXE301x proxy = new MSXE301x.MSXE301x();
-                        proxy.Url = "http://127.0.0.1:5555";
-                        ulong mode;
-                        MSXE301x.AcquisitionSettings common;
-                        MSXE301x.AutoRefreshSettings autoRefresh;
                         MSXE301x.SequenceSettings sequence;
-                        MSXE301x.TriggerSettings trigger;
-                        Assert.Equal(0, proxy.AnalogMeasureGetConfiguration(0, out mode, out common, out autoRefresh, out sequence, out trigger));
+                        ulong mode = Ui.RunningMode(out sequence);
                         Assert.Equal(2UL, mode);
                         Assert.Equal(new ulong[] { 4, 2, 9 }, sequence.ulSequence);
                         Assert.Equal(2UL, sequence.ulDataFormat);
