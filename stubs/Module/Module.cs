@@ -184,6 +184,7 @@ namespace ModuleStandIn
             }
             byte[] body = Encoding.UTF8.GetBytes(text);
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;  // no connection outlives a restart of the stand-in
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
