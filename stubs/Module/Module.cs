@@ -237,13 +237,13 @@ namespace ModuleStandIn
                         "sAutoRefresh", autoRefresh ?? AutoRefreshSettings(0, 0, 0, 0), "sSequence", sequence ?? SequenceSettings(new ulong[0], 0, 0, 0, 0, 0, 0),
                         "sTrigger", trigger ?? TriggerSettings(0, 0, 0, 0));
                 case "AnalogInputInitAndStartAutoRefresh":
-                    if (runningMode != 0 || failing)
-                        return Done(16);
-                    runningMode = 1;
-                    common = Settings(call.U("ulConversionTimeUnit"), call.U("ulConversionTime"), 1);
-                    autoRefresh = AutoRefreshSettings(call.U("ulChannelMask"), call.U("ulAverageMode"), call.U("ulAverageValue"), call.U("ulDataFormat"));
-                    trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
                     {
+                        if (runningMode != 0 || failing)
+                            return Done(16);
+                        runningMode = 1;
+                        common = Settings(call.U("ulConversionTimeUnit"), call.U("ulConversionTime"), 1);
+                        autoRefresh = AutoRefreshSettings(call.U("ulChannelMask"), call.U("ulAverageMode"), call.U("ulAverageValue"), call.U("ulDataFormat"));
+                        trigger = TriggerSettings(call.U("ulByTriggerNbrOfSeqToAcquire"), call.U("ulTriggerMask"), call.U("ulHardwareTriggerEdge"), call.U("ulHardwareTriggerCount"));
                         // Auto-refresh format bits: 1 time stamp, 2 analog values; the counter is always sent.
                         ulong format = call.U("ulDataFormat");
                         List<ulong> channels = new List<ulong>();
@@ -258,8 +258,8 @@ namespace ModuleStandIn
                         started.IntervalMs = IntervalMs(call.U("ulConversionTime"), call.U("ulConversionTimeUnit"));
                         started.Start = DateTime.UtcNow;
                         stream = started;
+                        return Done(0);
                     }
-                    return Done(0);
                 case "AnalogInputInitAndStartSequence":
                     {
                         ulong size = call.U("ulNbrOfChannel");
