@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ModuleStandIn;
@@ -36,17 +37,21 @@ namespace Tests
                 Assert.True(Ui.Get<CheckBox>(form, "CB_Channel4").Checked);
                 Assert.False(Ui.Get<CheckBox>(form, "CB_Channel5").Enabled);
                 Assert.True(Ui.Get<GroupBox>(form, "GB_ChannelDiagnostic").Enabled);
+                GroupBox group5 = Ui.Get<GroupBox>(form, "GB_Group5");
+                Assert.Same(group5, group5.Parent.GetChildAtPoint(new Point(group5.Left + 20, group5.Top + 20)));
             }
         }
 
         [Fact]
-        public void AnEmptyOrOutOfRangeAddressPartIsRefused()
+        public void AnEmptyNonNumericOrOutOfRangeAddressPartIsRefused()
         {
             List<string> messages;
             using (Connect(new Module(), new[] { "127", "", "0", "1" }, out messages))
                 Assert.Equal(new[] { "The IP address you enter is not valid, please try again." }, messages);
             using (Connect(new Module(), new[] { "127", "0", "256", "1" }, out messages))
                 Assert.Equal(new[] { "The IP address (part 3) you enter is not valid, please try again." }, messages);
+            using (Connect(new Module(), new[] { "1a", "0", "0", "1" }, out messages))
+                Assert.Equal(new[] { "The IP address (part 1) you enter is not valid, please try again." }, messages);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
@@ -204,7 +205,6 @@ namespace Diagnostic
             // 
             this.GB_ChannelDiagnostic.Controls.Add(this.GB_Group6);
             this.GB_ChannelDiagnostic.Controls.Add(this.GB_Group7);
-            this.GB_ChannelDiagnostic.Controls.Add(this.groupBox1);
             this.GB_ChannelDiagnostic.Controls.Add(this.GB_Group5);
             this.GB_ChannelDiagnostic.Controls.Add(this.GB_Group4);
             this.GB_ChannelDiagnostic.Controls.Add(this.GB_Group3);
@@ -935,6 +935,7 @@ namespace Diagnostic
 
             // This value is overwritten by each TemperatureDiagnostic call before it is read.
             ulong ulDiagCode = 0;
+            ulong ulIPPart;
 
             // All four octets must be non-empty before any number conversion, because
             // Convert.ToUInt64 throws on an empty string.
@@ -945,30 +946,28 @@ namespace Diagnostic
 			    return;
             }  
 
-            // Convert.ToUInt64 throws FormatException for non-digit text such as "1a". These
-            // checks are outside any try block, so such input is not caught here. The "< 0" test
-            // can never be true for an unsigned value, so only the upper limit of 255 filters
-            // anything.
-            if((Convert.ToUInt64(TB_IPAddress_0.Text.ToString(),10) < 0) || Convert.ToUInt64(TB_IPAddress_0.Text.ToString(),10) > 255)
+            // Each part must be digits only and at most 255; text such as "1a" fails the parse and
+            // gets the part's message.
+            if(!ulong.TryParse(TB_IPAddress_0.Text.ToString(), NumberStyles.None, null, out ulIPPart) || ulIPPart > 255)
             {     
                     MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", "IP address error", 
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
             }
 
-            if((Convert.ToUInt64(TB_IPAddress_1.Text.ToString(),10) < 0) || Convert.ToUInt64(TB_IPAddress_1.Text.ToString(),10) > 255)
+            if(!ulong.TryParse(TB_IPAddress_1.Text.ToString(), NumberStyles.None, null, out ulIPPart) || ulIPPart > 255)
             {    
                     MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", "IP address error", 
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
             }  	
-            if((Convert.ToUInt64(TB_IPAddress_2.Text.ToString(),10) < 0) || Convert.ToUInt64(TB_IPAddress_2.Text.ToString(),10) > 255)
+            if(!ulong.TryParse(TB_IPAddress_2.Text.ToString(), NumberStyles.None, null, out ulIPPart) || ulIPPart > 255)
             {
                     MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", "IP address error", 
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
             }	
-            if((Convert.ToUInt64(TB_IPAddress_3.Text.ToString(),10) < 0) || Convert.ToUInt64(TB_IPAddress_3.Text.ToString(),10) > 255)
+            if(!ulong.TryParse(TB_IPAddress_3.Text.ToString(), NumberStyles.None, null, out ulIPPart) || ulIPPart > 255)
             {
                     MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", "IP address error", 
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1031,14 +1030,15 @@ namespace Diagnostic
                 g_ChannelGroups[i/2].Enabled = true;
             }       
 
-            // Channels from the reported count up to 15 are disabled and unchecked. This loop runs
-            // after the first, so for an odd count the last group ends up disabled. With 5
-            // channels, channel 5 disables group 2 after channel 4 enabled it.
+            // Channels from the reported count up to 15 are disabled and unchecked. A group is
+            // disabled only from its first channel on, so with 5 channels group 2 stays enabled
+            // for channel 4.
             for(ulong i = g_ulNbrOfChannels; i < 16; i++)
             {
                 g_Channels[i].Enabled = false;
                 g_Channels[i].Checked = false;
-                g_ChannelGroups[i/2].Enabled = false;
+                if(i % 2 == 0)
+                    g_ChannelGroups[i/2].Enabled = false;
             }
 
             try
