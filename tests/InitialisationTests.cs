@@ -19,6 +19,9 @@ namespace Tests
                 {
                     form.Show();
                     Ui.TypeLocalAddress(form);
+                    Ui.Type(form, "TB_IPAddress_0", "1a");
+                    Assert.Equal(new[] { "The IP address (part 1) you enter is not valid, please try again." }, Ui.Click(form, "B_Connect"));
+                    Ui.Type(form, "TB_IPAddress_0", "127");
                     Assert.Empty(Ui.Click(form, "B_Connect"));
                     Assert.Equal("TC", Ui.Get<Label>(form, "L_TypeCh1").Text);
                     Assert.Equal("NTC", Ui.Get<Label>(form, "L_TypeCh2").Text);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Globalization;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text; // For ASCIIEncoding
@@ -230,7 +231,7 @@ namespace Initialisation
 		/// <summary>
 		/// This fucntion permits to get the complete configuration of the MSX module
 		/// </summary>
-		private void GetConfiguration()
+		private bool GetConfiguration()
 		{
 			ulong ulChannelNumber = 0, ulValue1 = 0, ulValue2 = 0, i;
 			// The index order must match the kind number the module returns: 0 RTD, 1 TC, 2 NTC.
@@ -253,7 +254,7 @@ namespace Initialisation
 					{
 						MessageBox.Show("TemperatureGetConfiguration  Error : " + Response.iReturnValue.ToString(), "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						// Stopping here leaves later channels with whatever the UI showed before.
-						break;
+						return false;
 					}
 
 					// Populate Channel type parameter
@@ -340,9 +341,10 @@ namespace Initialisation
 				catch(Exception ex)
 				{
 					MessageBox.Show("TemperatureGetConfiguration  Exception occur : " + ex.Message, "Function error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					break;
+					return false;
 				}
 			}
+			return true;
 		}
 
 		/// <summary>
@@ -418,8 +420,9 @@ namespace Initialisation
 		{
 			ASCIIEncoding xcode = new ASCIIEncoding();
 			byte[] bytes = new byte[255];
+			ulong ulIPPart;
 
-			// Empty parts are rejected first because Convert.ToUInt64 throws on an empty string.
+			// Empty parts are rejected first; a part that is not digits only gets its own message.
 			if((TB_IPAddress_0.Text.ToString() == "") || (TB_IPAddress_1.Text.ToString() == "")|| (TB_IPAddress_2.Text.ToString()== "")|| (TB_IPAddress_3.Text.ToString() == ""))
 			{
 				MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -427,13 +430,13 @@ namespace Initialisation
 			}
 				
 			// check IP address
-			if((Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256) )
+			if(ulong.TryParse(TB_IPAddress_0.Text.ToString(), NumberStyles.None, null, out ulIPPart) && (ulIPPart < 256) )
 			{
-				if((Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) < 256) )
+				if(ulong.TryParse(TB_IPAddress_1.Text.ToString(), NumberStyles.None, null, out ulIPPart) && (ulIPPart < 256) )
 				{
-					if((Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) < 256) )
+					if(ulong.TryParse(TB_IPAddress_2.Text.ToString(), NumberStyles.None, null, out ulIPPart) && (ulIPPart < 256) )
 					{
-						if((Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) < 256) )
+						if(ulong.TryParse(TB_IPAddress_3.Text.ToString(), NumberStyles.None, null, out ulIPPart) && (ulIPPart < 256) )
 						{
 							// Writing stays disabled until the whole connect sequence succeeds, so
 							// an early return leaves it off.
@@ -484,20 +487,22 @@ namespace Initialisation
 								g_ChannelGroups[ulChannels / 2].Enabled = true;
 							}
 
-							// With an odd count, e.g. 3, channel 2 enables group 1 and then j = 3
-							// disables it again.
+							// A group is disabled only from its first channel on, so with an odd
+							// count, e.g. 3, group 1 stays enabled for channel 2.
 							for(ulong j = g_ulNbrOfChannels;j < 16 ;j++)
 							{
 								g_Channels[j].Enabled = false;
 								g_Channels[j].Checked = false;
-								g_ChannelGroups[j / 2].Enabled = false;
+								if(j % 2 == 0)
+									g_ChannelGroups[j / 2].Enabled = false;
 							}
 
 							// The channel controls must be enabled or disabled before the read,
 							// because SetConfiguration later uses Enabled to pick channels.
-							GetConfiguration();
-
-							B_SetConfiguration.Enabled = true;
+							// Writing is enabled only once every channel was read, so no channel is
+							// written from an empty selection.
+							if(GetConfiguration())
+								B_SetConfiguration.Enabled = true;
 							GB_ChannelConfiguration.Enabled= true;
 
 						}
