@@ -31,6 +31,10 @@ namespace Tests
                         Ui.Get<CheckBox>(form, "formatBox").Checked = false;
                         Label info = Ui.Get<Label>(form, "infoBox");
 
+                        Ui.Type(form, "sequenceToAcquireBox", "");
+                        Ui.Click(form, "startButton");
+                        Assert.Equal("AnalogInputInitAndStartSequence error : conversion time and sequence numbers must be whole numbers", info.Text);
+                        Ui.Type(form, "sequenceToAcquireBox", "0");
                         Ui.Click(form, "startButton");
                         Assert.Equal("AnalogInputInitAndStartSequence success", info.Text);
                         Ui.Click(form, "startButton");

@@ -172,15 +172,16 @@ namespace StartSequence
             channelSequence.ulValue = new UInt64[16];
             conversionScale.ulValue = new UInt64[16];
             conversionOffset.ulValue = new UInt64[16];
-            // Convert.ToInt32 throws on empty or non-numeric text; these parses run outside the
-            // try block, so bad input is not caught here. A negative number cast to UInt64 wraps
-            // to a very large value, e.g. -1 becomes 18446744073709551615.
-            UInt64 conversionTime = (UInt64)Convert.ToInt32(conversionTimeBox.Text);
+            // Empty, non-numeric or negative text is shown as an error and nothing is sent.
+            UInt64 conversionTime, sequenceToAcquire, sequenceBeforeSending;
+            if (!UInt64.TryParse(conversionTimeBox.Text, out conversionTime) || !UInt64.TryParse(sequenceToAcquireBox.Text, out sequenceToAcquire) || !UInt64.TryParse(sequenceBeforeSendingBox.Text, out sequenceBeforeSending))
+            {
+                infoBox.Text = "AnalogInputInitAndStartSequence error : conversion time and sequence numbers must be whole numbers";
+                return;
+            }
             // The unit index follows the combo box item order: 0 for us, 1 for ms, 2 for s.
             // Reordering those items changes what is sent.
             UInt64 conversionTimeUnit = (UInt64)conversionTimeUnitBox.SelectedIndex;
-            UInt64 sequenceToAcquire = (UInt64)Convert.ToInt32(sequenceToAcquireBox.Text);
-            UInt64 sequenceBeforeSending = (UInt64)Convert.ToInt32(sequenceBeforeSendingBox.Text);
             UInt64 options = 0;
             int syserrno = 0;
 
@@ -235,10 +236,13 @@ namespace StartSequence
             channelSequence.ulValue = new UInt64[16];
             conversionScale.ulValue = new UInt64[16];
             conversionOffset.ulValue = new UInt64[16];
-            UInt64 conversionTime = (UInt64)Convert.ToInt32(conversionTimeBox.Text);
+            UInt64 conversionTime, sequenceToAcquire, sequenceBeforeSending;
+            if (!UInt64.TryParse(conversionTimeBox.Text, out conversionTime) || !UInt64.TryParse(sequenceToAcquireBox.Text, out sequenceToAcquire) || !UInt64.TryParse(sequenceBeforeSendingBox.Text, out sequenceBeforeSending))
+            {
+                infoBox.Text = "AnalogInputInitAndStartSequence error : conversion time and sequence numbers must be whole numbers";
+                return;
+            }
             UInt64 conversionTimeUnit = (UInt64)conversionTimeUnitBox.SelectedIndex;
-            UInt64 sequenceToAcquire = (UInt64)Convert.ToInt32(sequenceToAcquireBox.Text);
-            UInt64 sequenceBeforeSending = (UInt64)Convert.ToInt32(sequenceBeforeSendingBox.Text);
             UInt64 options = 0;
             int syserrno = 0;
 
