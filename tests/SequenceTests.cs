@@ -68,6 +68,8 @@ namespace Tests
                     Ui.Get<ComboBox>(form, "LB_Sequence2").SelectedIndex = 0;
                     Ui.Get<CheckBox>(form, "CB_DataFrameSequenceCounter").Checked = true;
                     Ui.Get<CheckBox>(form, "CB_DataFrameAnalog").Checked = true;
+                    Ui.Type(form, "TB_SequenceNbr", "");
+                    Assert.Equal(new[] { "Sequence number value selection error (0 <= value <= 0xFFFFFFFF)" }, Ui.Click(form, "B_StartSample"));
                     Ui.Type(form, "TB_SequenceNbr", "0");
                     Ui.Type(form, "TB_TransferNbr", "2");
                     Ui.Type(form, "TB_RefreshTime", "10");

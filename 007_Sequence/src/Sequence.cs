@@ -302,7 +302,10 @@ namespace Sequence {
                 return false;
             }
 
-            if (Convert.ToInt64(TB_SequenceNbr.Text) < 0 ||
+            // Empty or too long text fails the parse and gets the same message as a value out of
+            // range.
+            long lValue;
+            if (!long.TryParse(TB_SequenceNbr.Text, out lValue) || lValue < 0 ||
                     Convert.ToInt64(TB_SequenceNbr.Text) > 4294967295) {
                 MessageBox.Show("Sequence number value selection error (0 <= value <= 0xFFFFFFFF)", 
                                 "Configuration error",
@@ -312,7 +315,7 @@ namespace Sequence {
 
             // Each transfer count must lie between 1 and the number of sequences. When the
             // sequence count is 0 (continuous), the upper limit is 0xFFFFFFFF.
-            if (Convert.ToInt64(TB_TransferNbr.Text) < 1 ||
+            if (!long.TryParse(TB_TransferNbr.Text, out lValue) || lValue < 1 ||
                     (Convert.ToInt64(TB_TransferNbr.Text) > 4294967295 && Convert.ToInt64(TB_SequenceNbr.Text) == 0) ||
                     (Convert.ToInt64(TB_TransferNbr.Text) > Convert.ToInt64(TB_SequenceNbr.Text) && Convert.ToInt64(TB_SequenceNbr.Text) != 0)) {
                 if (Convert.ToInt64(TB_SequenceNbr.Text) == 0) {
@@ -329,7 +332,7 @@ namespace Sequence {
             }
 
             if (TB_SequenceTrigger.Enabled) {
-                if (Convert.ToInt64(TB_SequenceTrigger.Text) < 1 ||
+                if (!long.TryParse(TB_SequenceTrigger.Text, out lValue) || lValue < 1 ||
                         Convert.ToInt64(TB_SequenceTrigger.Text) > 4294967295) {
                     MessageBox.Show("Selection of sequence number to acquire for each trigger is wrong (0 < value <= 0xFFFFFFFF)", 
                                     "Configuration error",
@@ -537,7 +540,9 @@ namespace Sequence {
                     g_Client.Stoop();
                 }
                 try {
-                    SocketClient.Shutdown(SocketShutdown.Both);
+                    // A socket whose connect failed is only closed.
+                    if (SocketClient.Connected)
+                        SocketClient.Shutdown(SocketShutdown.Both);
                     SocketClient.Close();
                     SocketClient = null;
                     GC.Collect();
