@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using ModuleStandIn;
 using Xunit;
@@ -43,6 +45,26 @@ namespace Tests
                 }
                 form.Close();
                 Assert.Equal(0UL, Ui.RunningMode(out sequence));
+
+                if (mode == "RB_SOAP")
+                {
+                    form = new global::Auto_refresh.F_Autorefresh();
+                    form.Show();
+                    Ui.TypeLocalAddress(form);
+                    Ui.Get<CheckBox>(form, "CHB_Ch0").Checked = true;
+                    Ui.Type(form, "TB_IPAddress_0", "1a");
+                    Assert.Equal(new[] { "The IP address (part 1) you enter is not valid, please try again." }, Ui.Click(form, "B_StartSample"));
+                    Ui.Type(form, "TB_IPAddress_0", "127");
+                    Ui.Type(form, "TB_ConversionTimeValue", "");
+                    Assert.Equal(new[] { "The conversion time value you enter is not valid, please try again." }, Ui.Click(form, "B_StartSample"));
+                    Ui.Type(form, "TB_ConversionTimeValue", "20");
+                    Assert.Empty(Ui.Click(form, "B_StartSample"));
+                    module.Stop();
+                    Button start = Ui.Get<Button>(form, "B_StartSample");
+                    List<string> messages = Ui.Answer(() => Ui.WaitForText(form, "TB_Values", text => start.Enabled));
+                    Assert.StartsWith("AnalogInputGetAutoRefreshValues Exception occur : ", messages.Last());
+                    form.Close();
+                }
             }
             finally { module.Stop(); }
         }

@@ -22,9 +22,11 @@ namespace Tests
                 {
                     form.Show();
                     Assert.Equal(new[] { "The IP address you enter is not valid, please try again." }, Ui.Click(form, "B_Start"));
-                    string[] parts = { "127", "0", "0", "1" };
+                    string[] parts = { "1a", "0", "0", "1" };
                     for (int i = 0; i < 4; i++)
                         Ui.Type(form, "TB_IPAddress" + i, parts[i]);
+                    Assert.Equal(new[] { "The IP address (part 1) you enter is not valid, please try again." }, Ui.Click(form, "B_Start"));
+                    Ui.Type(form, "TB_IPAddress0", "127");
                     Ui.Get<CheckBox>(form, "CB_Ch3").Checked = true;
                     Ui.Type(form, "TB_ConversionTimeValue", "20");
                     for (int format = 0; format < 4; format++)

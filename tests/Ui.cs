@@ -67,6 +67,12 @@ namespace Tests
 
         public static List<string> Click(Form form, string button)
         {
+            return Answer(() => Get<Button>(form, button).PerformClick());
+        }
+
+        // Runs what the user does, closing the message boxes it opens and keeping their texts.
+        public static List<string> Answer(Action act)
+        {
             List<string> messages = new List<string>();
             Timer timer = new Timer();
             timer.Interval = 20;
@@ -83,7 +89,7 @@ namespace Tests
                     }
             };
             timer.Start();
-            Get<Button>(form, button).PerformClick();
+            act();
             timer.Stop();
             return messages;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using ARForm.Units;
 using MSXE3011WebReference;
@@ -69,6 +70,7 @@ namespace ARForm
             MSXE3011WebReference.unsignedLong16FixedArrayParam ulPolParam;
             int status;
             int RecepNbrOfByte;
+            ulong ulIPPart;
 
 
             ulChannelMask = 0;
@@ -249,9 +251,13 @@ namespace ARForm
             if ((ulTriggerMask == 1) || (ulTriggerMask == 3))
             {
                 ulHardwareTriggerEdge = (ulong)CB_HardwareTriggerEdge.SelectedIndex + 1;
-                // Convert.ToUInt64 throws on empty, non-numeric or negative text. This runs before
-                // the try block, so the exception leaves the handler.
-                ulHardwareTriggerCount = Convert.ToUInt64(TB_HardwareTriggerCount.Text.ToString(),10);
+                // Empty, non-numeric or negative text in this and the other numeric boxes is
+                // refused with a message before the socket is opened.
+                if (!ulong.TryParse(TB_HardwareTriggerCount.Text, out ulHardwareTriggerCount))
+                {
+                    MessageBox.Show("The hardware trigger count you enter is not valid, please try again.", "Configuration error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    return;
+                }
             }
 
             // With no trigger, mode and sequence count both stay 0. Otherwise the mode is index +
@@ -259,7 +265,11 @@ namespace ARForm
             if (ulTriggerMask != 0)
             {
                 ulTriggerMode = (ulong)CB_TriggerMode.SelectedIndex + 1;
-                ulNbrOfSeqForEachTrigger = Convert.ToUInt64(TB_NbrOfSeqForEachTrigger.Text.ToString(), 10);
+                if (!ulong.TryParse(TB_NbrOfSeqForEachTrigger.Text, out ulNbrOfSeqForEachTrigger))
+                {
+                    MessageBox.Show("The number of sequences for each trigger you enter is not valid, please try again.", "Configuration error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    return;
+                }
             }
 
             // Averaging value is read only when a mode other than "No average" is chosen;
@@ -267,12 +277,20 @@ namespace ARForm
             ulAverageMode = (ulong)CB_AverageMode.SelectedIndex;
             if (ulAverageMode != 0)
             {
-                ulAverageValue = Convert.ToUInt64(TB_AverageValue.Text.ToString(), 10);
+                if (!ulong.TryParse(TB_AverageValue.Text, out ulAverageValue))
+                {
+                    MessageBox.Show("The average value you enter is not valid, please try again.", "Configuration error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    return;
+                }
             }
 
             // The unit is the raw list index: 0 us, 1 ms, 2 s.
             ulConversionTimeUnit = (ulong)CB_ConversionTimeUnit.SelectedIndex;
-            ulConversionTimeValue = Convert.ToUInt64(TB_ConversionTimeValue.Text.ToString(), 10);
+            if (!ulong.TryParse(TB_ConversionTimeValue.Text, out ulConversionTimeValue))
+            {
+                MessageBox.Show("The conversion time value you enter is not valid, please try again.", "Configuration error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                return;
+            }
 
             // Every frame holds a 4-byte counter plus 4 bytes per channel. The timestamp adds 8
             // more bytes in front. Example: 3 channels with timestamp gives 3*4 + 4 + 8 = 24
@@ -296,8 +314,8 @@ namespace ARForm
             // Frame reassembly starts at offset 0 of Socketbuffer.
             ARForm.Units.ARForm.i_SocketNbrOfReceiveBytes = 0;
 
-            // Empty fields are caught here first, so the numeric checks below do not receive empty
-            // text.
+            // Empty fields are caught here first; a part that is not digits only gets its own
+            // message below.
             if ((Borland.Delphi.Units.System.ca(TB_IPAddress0.Text.ToString(), "") == 0) ||
                 (Borland.Delphi.Units.System.ca(TB_IPAddress1.Text.ToString(), "") == 0) ||
                 (Borland.Delphi.Units.System.ca(TB_IPAddress2.Text.ToString(), "") == 0) ||
@@ -307,26 +325,26 @@ namespace ARForm
                 return;
             }
 
-            if ((Convert.ToUInt64(TB_IPAddress0.Text.ToString(), 10) < 0) ||
-                (Convert.ToUInt64(TB_IPAddress0.Text.ToString(), 10) > 255))
+            if ((!ulong.TryParse(TB_IPAddress0.Text.ToString(), NumberStyles.None, null, out ulIPPart)) ||
+                (ulIPPart > 255))
             {
                 MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 return;
             }
-            if ((Convert.ToUInt64(TB_IPAddress1.Text.ToString(), 10) < 0) ||
-                (Convert.ToUInt64(TB_IPAddress1.Text.ToString(), 10) > 255))
+            if ((!ulong.TryParse(TB_IPAddress1.Text.ToString(), NumberStyles.None, null, out ulIPPart)) ||
+                (ulIPPart > 255))
             {
                 MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 return;
             }
-            if ((Convert.ToUInt64(TB_IPAddress2.Text.ToString(), 10) < 0) ||
-                (Convert.ToUInt64(TB_IPAddress2.Text.ToString(), 10) > 255))
+            if ((!ulong.TryParse(TB_IPAddress2.Text.ToString(), NumberStyles.None, null, out ulIPPart)) ||
+                (ulIPPart > 255))
             {
                 MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 return;
             }
-            if ((Convert.ToUInt64(TB_IPAddress3.Text.ToString(), 10) < 0) ||
-                (Convert.ToUInt64(TB_IPAddress3.Text.ToString(), 10) > 255))
+            if ((!ulong.TryParse(TB_IPAddress3.Text.ToString(), NumberStyles.None, null, out ulIPPart)) ||
+                (ulIPPart > 255))
             {
                 MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 return;
@@ -356,11 +374,12 @@ namespace ARForm
                 // Initialize the AnalogInput and start the auto-refresh
                 status = ARForm.Units.ARForm.MSXE3011.AnalogInputInitAndStartAutoRefresh(ulChannelMask, ulGainParam, ulPolParam, ulAverageMode, ulAverageValue, ulConversionTimeValue, ulConversionTimeUnit, ulTriggerMask, ulTriggerMode, ulHardwareTriggerEdge, ulHardwareTriggerCount, ulNbrOfSeqForEachTrigger, ARForm.Units.ARForm.ulDataFormat, 0, 0, 0, out RecepNbrOfByte);
 
-                // Any non-zero status counts as a failure. The configuration controls stay enabled
-                // so the user can retry.
+                // Any non-zero status counts as a failure. The data socket is closed and the
+                // configuration controls stay enabled so the user can retry.
                 if (0 != status)
                 {
                     MessageBox.Show("AnalogInputInitAndStartAutoRefresh Error : " + status, "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    ARForm.Units.ARForm.SocketClient.Close();
                     return;
                 }
                 else
@@ -382,6 +401,7 @@ namespace ARForm
             catch (Exception exp)
             {
                 MessageBox.Show("Exception occur : " + exp.Message, "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                ARForm.Units.ARForm.SocketClient.Close();
             }
 
         }

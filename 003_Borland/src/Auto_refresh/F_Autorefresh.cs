@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text;
@@ -1558,6 +1559,7 @@ namespace Auto_refresh
             ulong ulHardwareTriggerCount=0;
             ulong ulNbrSequenceToAcquire=0;
 		    ulong ulChannel=0;
+		    ulong ulIPPart=0;
             
 			ulGains.ulValue=new ulong[16];
 			ulPolarity.ulValue=new ulong[16];
@@ -1594,16 +1596,23 @@ namespace Auto_refresh
 			{
 				// if hardware trigger two more parameter
 				ulHardwareTriggerMode=(ulong)(CB_HardwareTriggerEdge.SelectedIndex+1);
-				// Convert.ToUInt64 throws FormatException on empty or non-numeric text. This
-				// happens before the try block, so the exception escapes the click handler. The
-				// same applies to the other numeric boxes read before the IP checks.
-				ulHardwareTriggerCount=Convert.ToUInt64(TB_HardwareTriggerCount.Text.ToString(),10);
+				// Empty or non-numeric text in this and the other numeric boxes is refused with a
+				// message before anything is started.
+				if (!ulong.TryParse(TB_HardwareTriggerCount.Text, out ulHardwareTriggerCount))
+				{
+					MessageBox.Show("The hardware trigger count you enter is not valid, please try again.","Configuration error",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+					return;
+				}
 			}
 			if (ulTriggerMode!=0)
 			{
 				// if hardware trigger
 				ulNbrSequenceToAcquire=(ulong)(CB_TriggerMode.SelectedIndex+1);
-				ulChannel=Convert.ToUInt64(TB_NbrOfSeqForEachTrigger.Text.ToString(),10);
+				if (!ulong.TryParse(TB_NbrOfSeqForEachTrigger.Text, out ulChannel))
+				{
+					MessageBox.Show("The number of sequences for each trigger you enter is not valid, please try again.","Configuration error",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+					return;
+				}
 			}
 			
 			
@@ -1612,12 +1621,20 @@ namespace Auto_refresh
 			if (ulAveragingMode!=0)
 			{
 				// is average is actived, read value
-				ulAveragingValue=Convert.ToUInt64(TB_AverageValue.Text.ToString(),10);
+				if (!ulong.TryParse(TB_AverageValue.Text, out ulAveragingValue))
+				{
+					MessageBox.Show("The average value you enter is not valid, please try again.","Configuration error",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+					return;
+				}
 			}
 			
 			
 			ulConversionTimeUnit=(ulong)(CB_ConversionTimeUnit.SelectedIndex);
-			ulConversionTimeValue=Convert.ToUInt64(TB_ConversionTimeValue.Text.ToString(),10);
+			if (!ulong.TryParse(TB_ConversionTimeValue.Text, out ulConversionTimeValue))
+			{
+				MessageBox.Show("The conversion time value you enter is not valid, please try again.","Configuration error",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
 			
 			//for receiving data
 			Client= new AsyncClientStream();
@@ -1650,25 +1667,24 @@ namespace Auto_refresh
 				return;
 			}
 			
-			// The >=0 half always holds for a ulong. Only the <256 bound rejects input, and text
-			// that is not a number throws here instead of showing the message.
-			if (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(),10)>=0 && 
-				Convert.ToUInt64(TB_IPAddress_0.Text.ToString(),10)<256 
+			// Each part must be digits only and below 256, else its message is shown.
+			if (ulong.TryParse(TB_IPAddress_0.Text.ToString(), NumberStyles.None, null, out ulIPPart) && 
+				ulIPPart<256 
 				)
 			{
 				
-				if (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(),10)>=0 && 
-					Convert.ToUInt64(TB_IPAddress_1.Text.ToString(),10)<256 
+				if (ulong.TryParse(TB_IPAddress_1.Text.ToString(), NumberStyles.None, null, out ulIPPart) && 
+					ulIPPart<256 
 					)
 				{
 					
-					if (Convert.ToUInt64(TB_IPAddress_2.Text.ToString(),10)>=0 && 
-						Convert.ToUInt64(TB_IPAddress_2.Text.ToString(),10)<256 
+					if (ulong.TryParse(TB_IPAddress_2.Text.ToString(), NumberStyles.None, null, out ulIPPart) && 
+						ulIPPart<256 
 						)
 					{
 						
-						if (Convert.ToUInt64(TB_IPAddress_3.Text.ToString(),10)>=0 && 
-							Convert.ToUInt64(TB_IPAddress_3.Text.ToString(),10)<256 
+						if (ulong.TryParse(TB_IPAddress_3.Text.ToString(), NumberStyles.None, null, out ulIPPart) && 
+							ulIPPart<256 
 							)
 						{
 							MX_Common.Url = "http://"+
@@ -1816,10 +1832,19 @@ namespace Auto_refresh
 
             global::MSXE301x.DefaultResponse APCA_DefaultResponse = new global::MSXE301x.DefaultResponse();
 
-			APCA_DefaultResponse=MSXE301x.AnalogInputGetAutoRefreshValues(out timestamp_high, out timestamp_low , out Counter, out ValueList);
+			try
+			{
+				APCA_DefaultResponse=MSXE301x.AnalogInputGetAutoRefreshValues(out timestamp_high, out timestamp_low , out Counter, out ValueList);
+			}
+			catch(Exception exp)
+			{
+				B_StopSample_Click(sender,null);
+				MessageBox.Show("AnalogInputGetAutoRefreshValues Exception occur : "+exp.Message,"Function error",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
 
-			// Any error from the poll stops the acquisition before the message box is shown. This
-			// keeps ReadTimer from firing again and stacking dialogs.
+			// Any error or exception from the poll stops the acquisition before the message box is
+			// shown. This keeps ReadTimer from firing again and stacking dialogs.
 			if (APCA_DefaultResponse.iReturnValue  !=0 || APCA_DefaultResponse.syserrno!=0)
 			{			
 				B_StopSample_Click(sender,null);
@@ -2002,7 +2027,9 @@ namespace Auto_refresh
 				}
 				try
 				{
-					SocketClient.Disconnect(false);
+					// A socket whose connect failed is only closed.
+					if (SocketClient.Connected)
+						SocketClient.Disconnect(false);
 					SocketClient.Close();
 					SocketClient=null;
 					GC.Collect();
