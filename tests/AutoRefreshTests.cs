@@ -11,7 +11,7 @@ namespace Tests
         [Theory]
         [InlineData("RB_SOAP")]
         [InlineData("RB_DataServer")]
-        public void StartShowsTimeStampCounterAndValuesWithUnitsAndStopEndsIt(string mode)
+        public void StartShowsTimeStampCounterAndValuesWithUnitsAndStopOrALostModuleEndsIt(string mode)
         {
             MSXE301x.SequenceSettings sequence;
             Module module = new Module();
