@@ -937,8 +937,8 @@ namespace Diagnostic
             ulong ulDiagCode = 0;
             ulong ulIPPart;
 
-            // All four octets must be non-empty before any number conversion, because
-            // Convert.ToUInt64 throws on an empty string.
+            // All four octets must be non-empty; an empty one gets the general message before the
+            // parts are checked one by one.
             if(TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" || TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == "")
             {	
 					MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", 
